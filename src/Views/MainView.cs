@@ -24,7 +24,7 @@ using BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEditor
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.VideoTutorial;
 using AppResource = BELTALIX.WindowsDesktop.Forms.SinhalaWord.Resources.AppResource;
 using ControlBoxButtonImageResource = BELTALIX.WindowsDesktop.Forms.SinhalaWord.Resources.ControlBoxButtonImageResource;
-using ImageResource = BELTALIX.WindowsDesktop.Forms.SinhalaWord.Resources.ImageResource;
+using ImageResource = BELTALIX.WindowsDesktop.Forms.SinhalaWord.ImageResource;
 
 #endregion
 

@@ -13,7 +13,7 @@ using BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.LeftMenuButton;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainConstants;
+using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainConstants;
 
 namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.LeftMenu
 {

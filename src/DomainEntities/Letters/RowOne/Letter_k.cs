@@ -7,10 +7,7 @@
  * placeholder "-". No state is kept between calls, so calls may come in any order and from any
  * number of callers.
  */
-using BELTALIX.WindowsDesktop.Forms.SinhalaWord.BusinessEntities.BasicData;
-using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainData.LetterBasedData;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.LetterInformation;
-using BELTALIX.WindowsDesktop.Forms.SinhalaWord.BusinessEntities.DomainData.RegExData;
 
 namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowOne
 {

@@ -7,7 +7,6 @@
  * piece by piece: "f" or "ff" in front for Kombuwa or KombuDeka, "%" for Rakaranshaya, "H" for
  * Yanshaya, and mostly trailing codes for the following vowel sign.
  */
-using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.BufferInformation;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.LetterInformation;
 
 namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowThree

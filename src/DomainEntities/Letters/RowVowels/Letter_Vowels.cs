@@ -6,7 +6,6 @@
  * the branch that matched. Only after the branches does it copy the glyph code into both text
  * properties. No state is kept between calls.
  */
-using BELTALIX.WindowsDesktop.Forms.SinhalaWord.Calculations;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.LetterInformation;
 
 namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowVowels

@@ -11,12 +11,7 @@
  */
 #region Namespaces
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.FontInformation;
-using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.General;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowFour;
-using BELTALIX.WindowsDesktop.Forms.SinhalaWord.Common.GeneralConstants;
-using BELTALIX.WindowsDesktop.Forms.SinhalaWord.Common.GeneralItems;
-using BELTALIX.WindowsDesktop.Forms.SinhalaWord.Common.GeneralMethods;
-using BELTALIX.WindowsDesktop.Forms.SinhalaWord.Common.GeneralMethods.MessageConstructor;
 using System;
 using System.Windows.Forms;
 #endregion

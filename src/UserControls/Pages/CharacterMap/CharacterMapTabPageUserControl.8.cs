@@ -12,11 +12,9 @@
 #region Includes
 
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.FontInformation;
-using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.Other;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowEight;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowFive;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowFour;
-using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowNine;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowOne;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowSeven;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowSix;

@@ -975,7 +975,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.Character
         /// its Text, so one call both updates the selection and gives the text to show. Unlike the
         /// SinhalaWordOperations lookups, it passes no font name.
         /// </summary>
-        private string GetSinhalaLetter(ILetter letterObject, string singlishText, int adjustmentMode, bool isSpecialModeActive)
+        private string GetSinhalaLetter(ILetter letterObject, string singlishText, int adjustmentMode, bool isSpecialModeActive = false)
         {
             this.SelectedSinhalaLetter = letterObject.GetSinhalaLetter(singlishText, adjustmentMode, isSpecialModeActive);
             return this.SelectedSinhalaLetter.Text;
