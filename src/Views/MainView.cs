@@ -149,7 +149,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.Views
 
         private async Task CheckForUpdates(bool isNotifyNewUpdatesOnly)
         {
-            const string updateInfoUrl = UpdateInfoUrl;
+            string updateInfoUrl = System.Configuration.ConfigurationManager.AppSettings["UpdateInfoUrl"] ?? UpdateInfoUrl;
             try
             {
                 InternetHelper internetHelper = new InternetHelper();

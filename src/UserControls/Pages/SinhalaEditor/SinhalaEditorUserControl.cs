@@ -190,11 +190,14 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
 
         /// <summary>
         /// Reads name, size and style from the FontItem chosen in the combo and applies them to the
-        /// selected page. It assumes the combo has a selected item.
+        /// selected page. Under Mono the first tab's selection change arrives before the combo is
+        /// filled; with no selected item there is no font to apply yet.
         /// </summary>
         private void SetSelectedFontItem()
         {
             SinhalaWord.DomainEntities.FontItem selectedFontItem = (SinhalaWord.DomainEntities.FontItem)this.fontListToolStripComboBox.SelectedItem;
+            if (selectedFontItem == null)
+                return;
 
             string fontName = selectedFontItem.FontName;
             float presentationFontSize = selectedFontItem.PresentationFontSize;
