@@ -10,6 +10,8 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.LetterInformati
     {
         public LetterInformationToolStripItem() : base(new LetterInformationUserControl())
         {
+            // Keeps the size the designers give it rather than the hosted control's preferred size.
+            AutoSize = false;
         }
 
         public LetterInformationUserControl LetterInformationUserControl

@@ -36,6 +36,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.LetterInformati
             this.letterTextLabel.AutoEllipsis = true;
             this.letterTextLabel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.letterTextLabel.Font = new System.Drawing.Font("FMEmanee", 10F);
+            this.letterTextLabel.ForeColor = System.Drawing.Color.White;
             this.letterTextLabel.Name = "letterTextLabel";
             this.letterTextLabel.TabIndex = 0;
             // 
@@ -46,6 +47,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.LetterInformati
             this.AutoScroll = true;
             this.Controls.Add(this.letterTextLabel);
             this.Margin = new System.Windows.Forms.Padding(0);
+            this.MinimumSize = new System.Drawing.Size(313, 57);
             this.Name = "LetterInformationUserControl";
             this.Size = new System.Drawing.Size(313, 57);
             this.ResumeLayout(false);

@@ -1,6 +1,6 @@
 /*
  * Shows the information text of the selected Sinhala letter in the FMEmanee font, as the text is
- * legacy-encoded. With no text it is collapsed to a thin bar; setting text opens it again.
+ * legacy-encoded. With no text it is collapsed to an empty bar; setting text shows it again.
  */
 using System.Windows.Forms;
 
@@ -8,9 +8,6 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.LetterInformati
 {
     public partial class LetterInformationUserControl : UserControl
     {
-        private const int CollapsedHeight = 4;
-        private const int ExpandedHeight = 57;
-
         public LetterInformationUserControl()
         {
             InitializeComponent();
@@ -29,7 +26,6 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.LetterInformati
                 }
                 else
                 {
-                    Height = ExpandedHeight;
                     letterTextLabel.Visible = true;
                 }
             }
@@ -38,7 +34,6 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.LetterInformati
         public void CollapseUserControl()
         {
             letterTextLabel.Visible = false;
-            Height = CollapsedHeight;
         }
     }
 }
