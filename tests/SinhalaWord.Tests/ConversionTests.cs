@@ -1,4 +1,5 @@
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.Core;
+using BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEditor;
 using Xunit;
 
 namespace SinhalaWord.Tests
@@ -13,12 +14,26 @@ namespace SinhalaWord.Tests
             Assert.Equal(string.Empty, operations.GetSinhalaWordEntity(string.Empty, "FMEmanee").SinhalaWord);
         }
 
+        // FM encoding: w = a, u = ma, i with diaeresis = ma with virama, f = kombuva, l = ka, y = ha.
         [Theory]
-        [InlineData("amma")]
-        [InlineData("kohomada")]
-        public void WordConverts(string word)
+        [InlineData("amma", "w\u00efu")]
+        [InlineData("kohomada", "fldfyduv")]
+        [InlineData("ape gedara", "wfm f.vr")]
+        public void EditorTabConvertsSinglish(string singlish, string sinhala)
         {
-            System.Console.WriteLine(word + " => " + operations.GetSinhalaWordEntity(word, "FMEmanee").SinhalaWord);
+            var tabPage = new SinhalaEditorTabPageUserControl();
+            tabPage.SetSourceText(singlish);
+            Assert.Equal(sinhala, tabPage.GetSinhalaText());
+        }
+
+        [Fact]
+        public void LetterInformationNamesTheLetterAndItsModifier()
+        {
+            string ka = operations.GetSinhalaWordEntity("ka", "FMEmanee").LastSinhalaLetter.GetSinhalaLetterInformation();
+            string ki = operations.GetSinhalaWordEntity("ki", "FMEmanee").LastSinhalaLetter.GetSinhalaLetterInformation();
+            Assert.StartsWith("l" + System.Environment.NewLine + "- ", ka);
+            Assert.NotEqual(ka, ki);
+            Assert.EndsWith(ka, ki);
         }
     }
 }

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using System.Reflection;
+using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DataOperations;
+using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainConstants;
+using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities;
+using BELTALIX.WindowsDesktop.Forms.SinhalaWord.Helpers.UpdateInformation;
+using BELTALIX.WindowsDesktop.Forms.SinhalaWord.Views;
+using Xunit;
+
+namespace SinhalaWord.Tests
+{
+    public class DocumentAndUpdateTests
+    {
+        [Fact]
+        public void SavedTwoTabDocumentOpensWithBothTabs()
+        {
+            var jsonOperations = new JsonOperations();
+            var document = new SinhalaDocument { TextItems = new List<string> { "ape gedara", "amma" } };
+
+            var opened = (SinhalaDocument)jsonOperations.Deserialize(jsonOperations.Serialize(document), typeof(SinhalaDocument));
+
+            Assert.Equal(new[] { "ape gedara", "amma" }, opened.TextItems);
+        }
+
+        [Fact]
+        public void DocumentNameComesFromItsFirstWord()
+        {
+            Assert.True(new SinhalaDocument { TextItems = new List<string> { " ", "" } }.IsEmpty());
+            var document = new SinhalaDocument { TextItems = new List<string> { "  ", "a/pe gedara" } };
+            Assert.False(document.IsEmpty());
+            Assert.Equal("ape", document.GetFileName());
+        }
+
+        [Fact]
+        public void UpdateInformationIsReadFromNameValueLines()
+        {
+            var update = new UpdateHelper().GetUpdateInformation("VersionCode=4\r\nVersionNumber=1.0.4\r\nSetupUrl=http://localhost/s.exe\r\n");
+            Assert.Equal(4, update.VersionCode);
+            Assert.Equal("1.0.4", update.VersionNumber);
+            Assert.Equal("http://localhost/s.exe", update.SetupUrl);
+            Assert.Equal(0, new UpdateHelper().GetUpdateInformation("VersionCode=x").VersionCode);
+        }
+
+        [Fact]
+        public void SplashFindsTheStandInFonts()
+        {
+            var splash = new SplashView();
+            typeof(SplashView).GetMethod("CheckInstalledFonts", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(splash, null);
+            Assert.Equal(PrerequisiteResults.None, splash.PrerequisiteResult);
+        }
+    }
+}
