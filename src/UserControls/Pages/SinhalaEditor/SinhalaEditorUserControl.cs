@@ -300,7 +300,11 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
         private void SetNewDocument()
         {
             this.savedFilePath = string.Empty;
-            foreach (TabPage tabPage in this.sinhalaEditorTabControl.TabPages)
+            // Mono's TabControl keeps a removed selected tab's index and fails when it paints, so
+            // the kept first page is selected before the others go; and its tab collection is
+            // walked live, so the loop runs over a copy as it does on .NET.
+            this.sinhalaEditorTabControl.SelectedIndex = 0;
+            foreach (TabPage tabPage in this.sinhalaEditorTabControl.TabPages.Cast<TabPage>().ToList())
             {
                 // The first page is found by its title text; the "*" suffix does not stop the
                 // match because IndexOf finds the substring.
@@ -335,7 +339,9 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
         /// </summary>
         private void SetOpenedDocument(SinhalaDocument sinhalaDocument)
         {
-            foreach (TabPage tabPage in this.sinhalaEditorTabControl.TabPages)
+            // Selected first and walked over a copy for Mono, as in SetNewDocument.
+            this.sinhalaEditorTabControl.SelectedIndex = 0;
+            foreach (TabPage tabPage in this.sinhalaEditorTabControl.TabPages.Cast<TabPage>().ToList())
             {
                 if (tabPage.Text.IndexOf("Page 01") >= 0)
                 {
