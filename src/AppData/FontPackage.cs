@@ -78,8 +78,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.AppData
             bool isExist = false;
             // A new collection is built on every call, so one fill of the combo box enumerates the
             // installed fonts once per name checked, which is 33 times.
-            InstalledFontCollection installedFontCollection = new InstalledFontCollection();
-
+            using (InstalledFontCollection installedFontCollection = new InstalledFontCollection())
             foreach (var item in installedFontCollection.Families)
             {
                 // The two-argument string.Compare is culture-sensitive and case-sensitive, and 0
