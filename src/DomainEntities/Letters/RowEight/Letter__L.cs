@@ -84,9 +84,8 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowEi
             }
             else if (singlishText == "LAa")
             {
-                // "LAa" is built on "¿" instead of "<", yet MainLetterText keeps the "<" default
-                // set above.
-                outputString = "¿E";
+                // "LAa" is built on "<", matching the MainLetterText default set above.
+                outputString = "<E";
                 sinhalaLetter.ModifiedLetterText = outputString;
                 sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.DeergaAdapilla);
             }
