@@ -451,9 +451,9 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowFo
             }
             else if (singlishText == "DYoe")
             {
-                // Appends "dA" after "fVH" and records the combined
+                // Appends "da" after "fVH" and records the combined
                 // DeergathwaSalakunaSahithaAlapilla sign after Kombuwa and Yanshaya.
-                finalSinhalaText = "fVHdA";
+                finalSinhalaText = "fVHda";
                 sinhalaLetter.ModifiedLetterText = finalSinhalaText;
                 sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.Kombuwa);
                 sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.Yanshaya);
