@@ -42,8 +42,8 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowOn
             sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.Kantaja);
             // Several inputs share an output. \Nra, \Nr and \Nrr all give "X%" with only
             // Rakaranshaya recorded. \NY and \NYr both give "XHa" with Yanshaya and
-            // DeergathwaSalakuna. \NYI gives the same "ffX" as \NI, but it records Yanshaya as
-            // well as KombuDeka.
+            // DeergathwaSalakuna. \NYI gives "ffXH", the \NI form with the yansha code, and it
+            // records Yanshaya as well as KombuDeka.
             sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.WarganthaAnuNasika);
             // The categories describe the consonant alone and are the same for every vowel and
             // conjunct form. Everything that depends on the typed syllable goes into
@@ -103,7 +103,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowOn
             else if (singlishText == @"\NYaau") { asciiText = "XH!"; sinhalaLetter.ModifiedLetterText = asciiText; sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.Yanshaya); sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.Gayanukiththa); }
             else if (singlishText == @"\NYru") { asciiText = "XHD"; sinhalaLetter.ModifiedLetterText = asciiText; sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.Yanshaya); sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.GataAlapilla); }
             else if (singlishText == @"\NYruu") { asciiText = "XHDD"; sinhalaLetter.ModifiedLetterText = asciiText; sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.Yanshaya); sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.GataAlapiliDeka); }
-            else if (singlishText == @"\NYI") { asciiText = "ffX"; sinhalaLetter.ModifiedLetterText = asciiText; sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.KombuDeka); sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.Yanshaya); }
+            else if (singlishText == @"\NYI") { asciiText = "ffXH"; sinhalaLetter.ModifiedLetterText = asciiText; sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.KombuDeka); sinhalaLetter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.Yanshaya); }
             else { asciiText = "-"; sinhalaLetter.ModifiedLetterText = asciiText; }
             // Text always receives the codes chosen by the matching branch. For \Na it is "X",
             // while ModifiedLetterText keeps whatever value the SinhalaLetter constructor gave it,
