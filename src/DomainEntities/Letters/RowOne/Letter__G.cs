@@ -284,7 +284,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowOn
             }
             else if (singlishText == "Groe")
             {
-                cText = "f>%dA";
+                cText = "f>%da";
                 sl.ModifiedLetterText = cText;
                 sl.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.Kombuwa);
                 sl.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.Rakaranshaya);
