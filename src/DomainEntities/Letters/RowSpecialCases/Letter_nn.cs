@@ -274,11 +274,11 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowSp
             }
             else if (singlishText == "nnrru")
             {
-                // "nnrru" switches the main letter to "r" and adds three more categories to the
-                // three set at the start, so GoshaVyanjana is added a second time. Text keeps the
-                // "kaka" prefix ahead of "rD".
+                // "nnrru" switches the main letter to "r" and replaces the three categories set
+                // at the start with three of its own. Text keeps the "kaka" prefix ahead of "rD".
                 textData = "kakarD";
                 sinhalaLetter.MainLetterText = "r";
+                sinhalaLetter.SinhalaLetterCategories.Clear();
                 sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.ArdhaSwara);
                 sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.Murdhaja);
                 sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.GoshaVyanjana);
@@ -294,6 +294,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowSp
                 // value.
                 textData = "kakarDD";
                 sinhalaLetter.MainLetterText = "r";
+                sinhalaLetter.SinhalaLetterCategories.Clear();
                 sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.ArdhaSwara);
                 sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.Murdhaja);
                 sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.GoshaVyanjana);
