@@ -304,7 +304,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowTw
 		else if (singlishText == "ChrI") {
                 // Two leading f codes, then the base, then the conjunct code; KombuDeka is
                 // recorded before Rakaranshaya.
-                result = "ffP%%";
+                result = "ffP%";
                 sinhalaLetter.ModifiedLetterText = result;
                 sinhalaLetter.SinhalaLetterPillamSet.Add(LetterInformation.SinhalaLetterPillam.KombuDeka);
                 sinhalaLetter.SinhalaLetterPillamSet.Add(LetterInformation.SinhalaLetterPillam.Rakaranshaya);
