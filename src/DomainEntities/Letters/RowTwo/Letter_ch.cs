@@ -142,7 +142,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowTw
                 // Pillam entries are added in the order the marks appear in the name list, Kombuwa
                 // first. For this input the set ends with two entries: Kombuwa and
                 // DeergathwaSalakunaSahithaAlapilla.
-                s = "fpdA";
+                s = "fpda";
                 letter.ModifiedLetterText = s;
                 letter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.Kombuwa);
                 letter.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.DeergathwaSalakunaSahithaAlapilla);
