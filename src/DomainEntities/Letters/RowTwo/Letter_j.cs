@@ -143,11 +143,11 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowTw
             }
             else if (singlishText == "joe")
             {
-                // "joe" extends the "jo" string with a trailing "a" and records the combined sign
+                // "joe" extends the "jo" string with a trailing "A" and records the combined sign
                 // in place of Alapilla. The Rakaranshaya and Yanshaya versions ("jroe", "jYoe")
-                // end in "dA" instead.
-                txt = "fcda";
-                slt.ModifiedLetterText = "fcda";
+                // also end in "dA".
+                txt = "fcdA";
+                slt.ModifiedLetterText = "fcdA";
                 slt.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.Kombuwa);
                 slt.SinhalaLetterPillamSet.Add(SinhalaLetterPillam.DeergathwaSalakunaSahithaAlapilla);
             }
