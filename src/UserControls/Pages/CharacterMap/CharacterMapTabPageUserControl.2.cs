@@ -295,8 +295,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.Character
 
         /// <summary>
         /// Works like the "r" handler, with "Y" in place of "r" and special_Deriv_Ya in place of
-        /// special_Deriv_r. Unlike the "r" handler, it runs whatever text its button shows,
-        /// including "-".
+        /// special_Deriv_r. Like the "r" handler, it ignores a click while its button shows "-".
         /// </summary>
         private void Key_Special_Deriv__Ya_Click(object sender, EventArgs e)
         {
@@ -304,6 +303,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.Character
 
             try
             {
+                if (key_Special_Deriv__Ya.Text == "-") return;
                 // After the "k" consonant key, the key becomes "kY", and the lookup below uses
                 // "kYa".
                 string s = currentKeyTextBox.Text + "Y";
