@@ -233,13 +233,14 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
                     // space.
                     word = word.Replace("-", string.Empty);
                     stringBuilder.Append(word);
+                    newLineEnabledStatus = item.SinglishText.EndsWith("\r");
                 }
                 else
                 {
                     word = word.Replace("-", string.Empty);
 
-                    // A word that follows a converted word containing a carriage return and line
-                    // feed is appended without a space, so the new line starts flush.
+                    // A word that follows a source word ending in a carriage return, split off before
+                    // its line feed, is appended without a space, so the new line starts flush.
                     if (newLineEnabledStatus is true)
                     {
                         stringBuilder.Append(word);
@@ -251,7 +252,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
                         stringBuilder.Append(space);
                     }
 
-                    if (word.Contains("\r\n"))
+                    if (item.SinglishText.EndsWith("\r"))
                     {
                         newLineEnabledStatus = true;
                     }
