@@ -92,12 +92,16 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
         }
         /// <summary>
         /// Adds a page holding sourceText, selects it, themes it and makes it the selected editor.
-        /// Titles come from the tab count at call time: with no tabs the page is "Page 01", with
-        /// nine it is "Page 10".
+        /// Titles start from the tab count at call time and skip any title already in use: with no
+        /// tabs the page is "Page 01", with nine it is "Page 10".
         /// </summary>
         private void AddNewTab(string sourceText)
         {
             int pageIndex = this.sinhalaEditorTabControl.TabPages.Count + 1;
+            while (this.sinhalaEditorTabControl.TabPages.Cast<TabPage>().Any(p => p.Text.TrimEnd('*') == string.Format("Page {0}", pageIndex.ToString("D2"))))
+            {
+                pageIndex++;
+            }
 
             TabPage tabPage = new TabPage();
             ThemeHelper themeHelper = new ThemeHelper();
@@ -369,7 +373,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
         }
         /// <summary>
         /// Closes the selected tab after an unsaved-changes prompt. No and None close at once. Yes
-        /// runs Save As and closes unless its dialog was dismissed. Cancel keeps the tab.
+        /// runs Save As and closes unless it returned Cancel. Cancel keeps the tab.
         /// </summary>
         private void CloseTab()
         {
@@ -412,6 +416,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
             CopySinhalaDialog copySinhalaDialog = new CopySinhalaDialog();
             copySinhalaDialog.TopMost = true;
             DialogResult dialogResult = copySinhalaDialog.ShowDialog();
+            copySinhalaDialog.Dispose();
             if (dialogResult == DialogResult.Yes)
             {
                 this.CopyCurrentPageSinhalaText();
@@ -486,7 +491,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
         }
         /// <summary>
         /// Clears to a blank document after the unsaved-changes prompt. It stops only when the
-        /// prompt returns Cancel or the Save As dialog is dismissed; a successful save returns None
+        /// prompt or the Save As returns Cancel; a successful save returns None
         /// and lets it go ahead.
         /// </summary>
         private void NewDocument()
@@ -552,9 +557,6 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
                 if (openFileDialog.ShowDialog() == DialogResult.OK &&
                     string.Compare(Path.GetExtension(openFileDialog.FileName), DefaultFileDialogExtention2) == 0)
                 {
-                    // The path is stored before parsing, so a later plain save writes back to this
-                    // file.
-                    this.savedFilePath = openFileDialog.FileName;
                     var jsonOperationResut = File.ReadAllText(openFileDialog.FileName);
                     try
                     {
@@ -578,6 +580,9 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
                         // keeps First() in SetOpenedDocument from throwing.
                         if (sinhalaDocument.TextItems.Count > 0)
                         {
+                            // The path is stored once the document is applied, so a later plain
+                            // save writes back to this file.
+                            this.savedFilePath = openFileDialog.FileName;
                             this.SetOpenedDocument(sinhalaDocument);
                         }
                     }
@@ -644,9 +649,9 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
         }
         /// <summary>
         /// Shows a save dialog named from the document and writes the serialized JSON there. The
-        /// result is what callers use to decide whether to go on. It is None after a write, when no
-        /// file name could be built, or after an error. It is the dialog's result, usually Cancel,
-        /// when the user dismisses it.
+        /// result is what callers use to decide whether to go on. It is None after a write or when no
+        /// file name could be built. It is Cancel when a chosen name wrote nothing or after an error,
+        /// and the dialog's result, usually Cancel, when the user dismisses it.
         /// </summary>
         public DialogResult SaveAsDocument()
         {
@@ -677,8 +682,8 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
                         {
                             saveText = jsonOperations.Serialize(sinhalaDocument);
 
-                            // A chosen name without the ".txt" extension writes nothing, yet None
-                            // is still returned.
+                            // A chosen name without the ".txt" extension writes nothing and
+                            // returns Cancel.
                             if (string.Compare(Path.GetExtension(saveFileDialog.FileName), DefaultFileDialogExtention2) == 0)
                             {
                                 using (StreamWriter writer = new StreamWriter(saveFileDialog.FileName))
@@ -691,6 +696,10 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
                                     this.savedFilePath = saveFileDialog.FileName;
                                     this.SetSavedChanges();
                                 }
+                            }
+                            else
+                            {
+                                dialogResult = DialogResult.Cancel;
                             }
                         }
                         else
@@ -709,6 +718,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEd
                     MessageBoxIcon.Information,
                     MessageBoxDefaultButton.Button1
                 );
+                dialogResult = DialogResult.Cancel;
             }
 
             return dialogResult;
