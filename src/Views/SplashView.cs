@@ -58,8 +58,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.Views
             bool isSinhalaEmaneeFMFontInstalled = false;
             int count = 0;
 
-            stt.InstalledFontCollection installedFontCollection = new stt.InstalledFontCollection();
-
+            using (stt.InstalledFontCollection installedFontCollection = new stt.InstalledFontCollection())
             foreach (sdd.FontFamily fontFamily in installedFontCollection.Families)
             {
                 if (fontFamily.Name == "FMBindumathi")
