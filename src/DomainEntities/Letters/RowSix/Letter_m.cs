@@ -31,8 +31,8 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowSi
             // The base glyph is set before branching, and only the mri and mrii branches replace
             // it.
             sinhalaLetter.MainLetterText = "u";
-            // These three categories are added on every call, even for mri and mrii, which then
-            // add further categories of their own on top.
+            // These three categories are added on every call; mri and mrii then replace them with
+            // categories of their own.
             sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.Oshtaja);
             sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.WarganthaAnuNasika);
             sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.GoshaVyanjana);
@@ -276,11 +276,12 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowSi
             else if (singlishText == ("mri"))
             {
                 // The result is reshaped around a second letter. MainLetterText becomes "r" and
-                // that letter's categories are added after the consonant's three. Text holds the
+                // that letter's categories replace the consonant's three. Text holds the
                 // bare-consonant glyph followed by the modifier, while ModifiedLetterText holds
                 // only the modifier.
                 output = "ïß";
                 sinhalaLetter.MainLetterText = "r";
+                sinhalaLetter.SinhalaLetterCategories.Clear();
                 sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.ArdhaSwara);
                 sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.Murdhaja);
                 sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.GoshaVyanjana);
@@ -299,6 +300,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities.Letters.RowSi
                 output = "ïÍ";
 
                 sinhalaLetter.MainLetterText = "r";
+                sinhalaLetter.SinhalaLetterCategories.Clear();
                 sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.ArdhaSwara);
                 sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.Murdhaja);
                 sinhalaLetter.SinhalaLetterCategories.Add(SinhalaLetterCategory.GoshaVyanjana);
