@@ -27,6 +27,25 @@ namespace SinhalaWord.Tests
         }
 
         [Fact]
+        public void EditorTabStartsAConvertedLineFlush()
+        {
+            var tabPage = new SinhalaEditorTabPageUserControl();
+            tabPage.SetSourceText("amma\r\nape");
+            Assert.Equal("w\u00efu\nwfm", tabPage.GetSinhalaText().Replace("\r\n", "\n").Replace("\r", "\n"));
+        }
+
+        // Each takes the glyphs its sibling forms in the same letter use.
+        [Theory]
+        [InlineData("LAa", "<E")]
+        [InlineData(@"\NYI", "ffXH")]
+        [InlineData("ChrI", "ffP%")]
+        [InlineData("Groe", "f>%da")]
+        public void LetterRulesGiveTheSiblingGlyphs(string singlish, string sinhala)
+        {
+            Assert.Equal(sinhala, operations.GetSinhalaWordEntity(singlish, "FMEmanee").SinhalaWord);
+        }
+
+        [Fact]
         public void LetterInformationNamesTheLetterAndItsModifier()
         {
             string ka = operations.GetSinhalaWordEntity("ka", "FMEmanee").LastSinhalaLetter.GetSinhalaLetterInformation();

@@ -1,9 +1,12 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DataOperations;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainConstants;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.Helpers.UpdateInformation;
+using BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEditor;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.Views;
 using Xunit;
 
@@ -20,6 +23,24 @@ namespace SinhalaWord.Tests
             var opened = (SinhalaDocument)jsonOperations.Deserialize(jsonOperations.Serialize(document), typeof(SinhalaDocument));
 
             Assert.Equal(new[] { "ape gedara", "amma" }, opened.TextItems);
+        }
+
+        [Fact]
+        public void NewTabAfterAClosedOneTakesAFreeTitle()
+        {
+            var editor = new SinhalaEditorUserControl();
+            var form = new Form();
+            form.Controls.Add(editor);
+            form.Show();
+            object Get(string name) => typeof(SinhalaEditorUserControl).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor);
+            var tabControl = (TabControl)Get("sinhalaEditorTabControl");
+            var newTabButton = (ToolStripButton)Get("newTabToolStripButton");
+            newTabButton.PerformClick();
+            newTabButton.PerformClick();
+            tabControl.SelectedIndex = 1;
+            typeof(SinhalaEditorUserControl).GetMethod("CloseTab", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, null);
+            newTabButton.PerformClick();
+            Assert.Equal(new[] { "Page 01", "Page 03", "Page 04" }, tabControl.TabPages.Cast<TabPage>().Select(p => p.Text));
         }
 
         [Fact]
