@@ -130,11 +130,11 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.Core
 
         /// <summary>
         /// Greedy longest match: starting at firstIndex, the chunk grows one character at a time
-        /// while the lookup succeeds. j counts successes, which equals the current position as long
-        /// as every prefix of a matched chunk also matches. On a failure, the chunk minus its last
-        /// character is stored and scanning restarts at j. Example: a 5-character word whose first
-        /// 2 characters match but not its first 3, and whose characters 2 to 4 match step by step.
-        /// The chunks are [0,2) and [2,5).
+        /// while the lookup succeeds. j counts successes and unmatched single characters, which
+        /// equals the current position as long as every prefix of a matched chunk also matches. On
+        /// a failure, the chunk minus its last character is stored and scanning restarts at j.
+        /// Example: a 5-character word whose first 2 characters match but not its first 3, and
+        /// whose characters 2 to 4 match step by step. The chunks are [0,2) and [2,5).
         /// </summary>
         private SinhalaWordEntity GetSinhalaWord(string word, string fontName)
         {
@@ -161,9 +161,22 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.Core
                 if (System.String.Compare(result, "-") == 0)
                 {
                     // A failure on the first character after a restart, or at the very start,
-                    // leaves j equal to breakPoint and ends the scan.
+                    // leaves j equal to breakPoint. That character becomes a chunk of its own,
+                    // which gives "-", and the scan goes on after it. The last character of the
+                    // word ends the scan instead and is added below.
                     if (j == breakPoint)
-                        break;
+                    {
+                        if (firstIndex + 1 == word.Length)
+                            break;
+
+                        subSinhalaWords.Add(subWord);
+                        j++;
+                        breakPoint = j;
+                        firstIndex = breakPoint;
+                        i = 0;
+                        lastIndex = word.Length - breakPoint;
+                        continue;
+                    }
 
                     breakPoint = j;
                     firstIndex = breakPoint;
@@ -192,8 +205,8 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.Core
             }
 
             // subWord is the last chunk tried, whether the scan ended at the end of the word or
-            // stopped on a failure, and it is always added. An empty word skips the loop, so an
-            // empty chunk is looked up.
+            // on an unmatched last character, and it is always added. An empty word skips the loop,
+            // so an empty chunk is looked up.
             var lastWord = subWord;
             subSinhalaWords.Add(lastWord);
 

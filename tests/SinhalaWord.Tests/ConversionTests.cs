@@ -19,6 +19,7 @@ namespace SinhalaWord.Tests
         [InlineData("amma", "w\u00efu")]
         [InlineData("kohomada", "fldfyduv")]
         [InlineData("ape gedara", "wfm f.vr")]
+        [InlineData("ape-gedara", "wfmf.vr")]
         public void EditorTabConvertsSinglish(string singlish, string sinhala)
         {
             var tabPage = new SinhalaEditorTabPageUserControl();
