@@ -6,6 +6,7 @@ using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DataOperations;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainConstants;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.DomainEntities;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.Helpers.UpdateInformation;
+using BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.CharacterMap;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.SinhalaEditor;
 using BELTALIX.WindowsDesktop.Forms.SinhalaWord.Views;
 using Xunit;
@@ -41,6 +42,21 @@ namespace SinhalaWord.Tests
             typeof(SinhalaEditorUserControl).GetMethod("CloseTab", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, null);
             newTabButton.PerformClick();
             Assert.Equal(new[] { "Page 01", "Page 03", "Page 04" }, tabControl.TabPages.Cast<TabPage>().Select(p => p.Text));
+        }
+
+        [Fact]
+        public void CharacterMapKeyWritesItsOwnCaption()
+        {
+            var map = new CharacterMapUserControl();
+            var form = new Form();
+            form.Controls.Add(map);
+            form.Show();
+            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+            var page = (CharacterMapTabPageUserControl)typeof(CharacterMapUserControl).GetField("characterMapTabPageUserControl", Private).GetValue(map);
+            Control Get(string name) => (Control)typeof(CharacterMapTabPageUserControl).GetField(name, Private).GetValue(page);
+            ((Button)Get("key_Conso_ga")).PerformClick();
+            ((Button)Get("key_Deriv___I")).PerformClick();
+            Assert.Equal("ff", Get("previewTextBox").Text);
         }
 
         [Fact]

@@ -592,8 +592,8 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.Character
         }
 
         /// <summary>
-        /// Sends "I", the same suffix as the key_Deriv__I handler. This button's labels come from a
-        /// bare "I" key with no consonant in front.
+        /// Sends "I-", which GeneratePreview turns back into the "I" suffix of the key_Deriv__I
+        /// handler. This button's labels come from a bare "I" key with no consonant in front.
         /// </summary>
         private void Key_Deriv___I_Click(object sender, EventArgs e)
         {
@@ -601,7 +601,7 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.Character
             {
                 if (key_Deriv___I.Text != "-")
                 {
-                    GeneratePreview("I");
+                    GeneratePreview("I" + "-");
                 }                
             }
             catch (Exception ex) { HandleException(ex); }

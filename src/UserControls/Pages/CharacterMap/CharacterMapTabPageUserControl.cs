@@ -902,9 +902,12 @@ namespace BELTALIX.WindowsDesktop.Forms.SinhalaWord.UserControls.Pages.Character
                 button = this.key_Deriv__I;
             }
 
-            else if (singlishText == @"I")
+            else if (singlishText == @"I-")
             {
+                // The bare "I" key adds "-" so that this branch is told apart from the one above;
+                // as with "ei-", the history box keeps the "-".
                 button = this.key_Deriv___I;
+                singlishText = @"I";
             }
 
 
